@@ -292,6 +292,7 @@ namespace Fabri_Perot_Interferometer
                             gr1.DrawLine(p, y, y0, x4, y1);
                             Thread.Sleep(time);
                             pictureBoxFPI.Refresh();
+                            p.Dispose();
                             p = new Pen(Color.FromArgb((int)(rayColor.R * q), (int)(rayColor.G * q), (int)(rayColor.B * q)), 8);
                             gr1.DrawLine(p, x4, y1, koord[j, x7], koord[j, x7 + 1]);
                             x7 += 2;
@@ -302,6 +303,7 @@ namespace Fabri_Perot_Interferometer
                             if (i < c - 1)
                             {
                                 rayColor = Color.FromArgb((int)(rayColor.R * a), (int)(rayColor.G * a), (int)(rayColor.B * a));
+                                p.Dispose();
                                 p = new Pen(rayColor, 8);
                                 y0 = y1 + (int)((x4 - x3) * Math.Tan(j2));
                                 gr1.DrawLine(p, x4, y1, x3, y0);
@@ -319,6 +321,7 @@ namespace Fabri_Perot_Interferometer
                             Pen p1 = new Pen(Color.White, 8);
                             gr1.DrawLine(p1, 939, 526, 1237, 526);
                             gr1.DrawLine(p1, 1100, 526, 1100, 557);
+                            p1.Dispose();
                             pictureBoxAlpha.Show();
                             y = 27;
                             y1 = 648;
@@ -386,6 +389,13 @@ namespace Fabri_Perot_Interferometer
                         // After blinking, the marker is burned into G2 in a darker colour so it
                         // stays visible on later runs.
                         gr3.DrawEllipse(pInt2, y - (int)(7 * KoeffOfScaleH), y1 - 7, (int)(14 * KoeffOfScaleH), 14);
+                        //Освобождение графических объектов
+                        gr1.Dispose();
+                        gr2.Dispose();
+                        gr3.Dispose();
+                        p.Dispose();
+                        pInt1.Dispose();
+                        pInt2.Dispose();
                         // After the third difference the counters wrap and the next press shows
                         // the screen distribution.
                         if (j == 3)
