@@ -13,7 +13,7 @@ namespace Fabri_Perot_Interferometer
         //Счетчик для кнопки График
         int j;
         //Ширина и высота картинки
-        int Width, Height;
+        int PictureWidth, PictureHeight;
         //Счетчик просчитанных расстояний (1.5/1.25/1)
         byte count;
         //Растровое изображения
@@ -23,11 +23,6 @@ namespace Fabri_Perot_Interferometer
         /// and restored on labelMinMax after each blink sequence.
         /// </summary>
         Color MainColor = Color.FromArgb(210, 230, 250);
-        /// <summary>
-        /// Only the constructor runs before this field is shadowed: buttonProcess_Click declares a
-        /// local int y, so inside the click handler y always means that local.
-        /// </summary>
-        int[] y = new int[3];
         //Координаты x,y точек пути минимального прохождения
         int[,] koord = new int[,]{{69, 850, 607, 482, 659, 469, 1494, 642, 1589, 683, 1485, 763, 1597, 800, 1485, 885, 1595, 912, 1491, 1008, 1586,
         1023, 1503, 1133, 1577, 1137, 1517, 1258, 1563, 1256},{69, 850, 592, 611, 675, 599, 1488, 711, 1594, 744, 1485, 791, 1596, 819, 1485, 873,
@@ -120,8 +115,8 @@ namespace Fabri_Perot_Interferometer
             pictureBoxUnder.Location = new Point(pictureBoxFPI.Location.X, pictureBoxGraph.Location.Y + pictureBoxGraph.Height / 2);
             pictureBoxUnder.Hide();
             //Сохранение высоты и ширины картинки для последующих операций
-            Width = pictureBoxFPI.Width;
-            Height = pictureBoxFPI.Height;
+            PictureWidth = pictureBoxFPI.Width;
+            PictureHeight = pictureBoxFPI.Height;
             //Установка курсора по умолчанию в главной форме
             PreviousForm.Cursor = Cursors.Default;
             //Сокрытие главной формы и отображение текущей формы
@@ -180,8 +175,8 @@ namespace Fabri_Perot_Interferometer
                     //Визуализация интерферометра
                     for (int i = 0; i < 11; i++)
                     {
-                        // Eleven steps of 20 scaled px each shrink the picture by 220 px per axis;
-                        // the j == 6 branch restores it from the saved Width and Height.
+                        // Eleven steps of 20 scaled px per axis shrink the picture; the j == 6
+                        // branch restores it from the saved PictureWidth and PictureHeight.
                         pictureBoxFPI.Width -= (int)(KoeffOfScaleW * 20);
                         pictureBoxFPI.Height -= (int)(KoeffOfScaleH * 20);
                         Thread.Sleep(1);
@@ -210,8 +205,8 @@ namespace Fabri_Perot_Interferometer
                         pictureBoxLambda.Show();
                         pictureBoxRes.Hide();
                         buttonProcess.Text = "Start";
-                        pictureBoxFPI.Width = Width;
-                        pictureBoxFPI.Height = Height;
+                        pictureBoxFPI.Width = PictureWidth;
+                        pictureBoxFPI.Height = PictureHeight;
                         // Fresh copies are made so later drawing never alters the originals B and
                         // G.
                         pictureBoxFPI.Image = new Bitmap(B);
