@@ -16,7 +16,7 @@ namespace Fabri_Perot_Interferometer
         private System.Windows.Forms.Button buttonCF3;
         private System.Windows.Forms.Button buttonProcess;
         private System.Windows.Forms.Button buttonNext;
-        private System.Windows.Forms.Label labelError;
+        private System.Windows.Forms.Label labelTitle;
         private System.Windows.Forms.PictureBox pictureBoxText;
         private System.Windows.Forms.PictureBox pictureBoxRes;
         private System.Windows.Forms.PictureBox pictureBoxAlpha;
@@ -54,7 +54,7 @@ namespace Fabri_Perot_Interferometer
             this.buttonCF3 = new System.Windows.Forms.Button();
             this.buttonProcess = new System.Windows.Forms.Button();
             this.buttonNext = new System.Windows.Forms.Button();
-            this.labelError = new System.Windows.Forms.Label();
+            this.labelTitle = new System.Windows.Forms.Label();
             this.pictureBoxText = new System.Windows.Forms.PictureBox();
             this.pictureBoxRes = new System.Windows.Forms.PictureBox();
             this.pictureBoxAlpha = new System.Windows.Forms.PictureBox();
@@ -174,18 +174,18 @@ namespace Fabri_Perot_Interferometer
             this.buttonNext.UseVisualStyleBackColor = true;
             this.buttonNext.Click += new System.EventHandler(this.buttonNext_Click);
             // 
-            // labelError
+            // labelTitle
             // 
-            this.labelError.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top)));
-            this.labelError.AutoSize = true;
-            this.labelError.Font = new System.Drawing.Font("Times New Roman", 17.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelError.ForeColor = System.Drawing.Color.Maroon;
-            this.labelError.Location = new System.Drawing.Point(200, 5);
-            this.labelError.Name = "labelError";
-            this.labelError.Size = new System.Drawing.Size(266, 25);
-            this.labelError.TabIndex = 72;
-            this.labelError.Text = "WORKING PRINCIPLE";
-            this.labelError.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.labelTitle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top)));
+            this.labelTitle.AutoSize = true;
+            this.labelTitle.Font = new System.Drawing.Font("Times New Roman", 17.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.labelTitle.ForeColor = System.Drawing.Color.Maroon;
+            this.labelTitle.Location = new System.Drawing.Point(200, 5);
+            this.labelTitle.Name = "labelTitle";
+            this.labelTitle.Size = new System.Drawing.Size(266, 25);
+            this.labelTitle.TabIndex = 72;
+            this.labelTitle.Text = "WORKING PRINCIPLE";
+            this.labelTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // pictureBoxText
             // 
@@ -251,7 +251,7 @@ namespace Fabri_Perot_Interferometer
             this.Controls.Add(this.labelText1);
             this.Controls.Add(this.pictureBoxGraph);
             this.Controls.Add(this.pictureBoxFPI);
-            this.Controls.Add(this.labelError);
+            this.Controls.Add(this.labelTitle);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.MinimumSize = new System.Drawing.Size(798, 554);
             this.Name = "Form3";

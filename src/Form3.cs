@@ -72,8 +72,8 @@ namespace Fabri_Perot_Interferometer
             pictureBoxText.Location = new Point(pictureBoxText.Location.X, (int)(pictureBoxText.Location.Y * KoeffOfScaleH));
             // The font size is truncated to an int before subtracting 1, e.g. 17.25 * 1.8 = 31.05
             // gives 30.
-            labelError.Font = new Font("Times New Roman", (float)((int)(labelError.Font.Size * KoeffOfScaleH) - 1), FontStyle.Bold, GraphicsUnit.Point, 204);
-            labelError.Location = new Point(Size.Width / 2 - labelError.Width / 2, 0);
+            labelTitle.Font = new Font("Times New Roman", (float)((int)(labelTitle.Font.Size * KoeffOfScaleH) - 1), FontStyle.Bold, GraphicsUnit.Point, 204);
+            labelTitle.Location = new Point(Size.Width / 2 - labelTitle.Width / 2, 0);
             //Вычисление дополнительного коэффициента масштабирования
             double a = (pictureBoxText.Location.Y - 10 - pictureBoxFPI.Location.Y) * 1.0 / pictureBoxFPI.Height;
             if (KoeffOfScaleW < a)
