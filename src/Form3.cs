@@ -222,9 +222,9 @@ namespace Fabri_Perot_Interferometer
                     {
                         //Собственно сам просчет интерференционной картины
                         Color rayColor = Color.Yellow;
-                        Color g = Color.FromArgb(255, 125, 125);
+                        Color blinkColor = Color.FromArgb(255, 125, 125);
                         Pen p = new Pen(rayColor, 8);
-                        Pen pInt1 = new Pen(Color.FromArgb(255, 125, 125), 14);
+                        Pen pInt1 = new Pen(blinkColor, 14);
                         Pen pInt2 = new Pen(Color.FromArgb(255, 100, 100), 14);
                         pictureBoxGraph.Refresh();
                         //Обновление растровых изображений
@@ -240,7 +240,7 @@ namespace Fabri_Perot_Interferometer
                         labelMinMax.BackColor = MainColor;
                         labelMinMax.Update();
                         pictureBoxAlpha.Hide();
-                        int x0 = 634, x1 = 851, x2 = 2500, x3 = 939, x4 = 1237, x5 = 1539, x6 = 2246, x7 = 0;
+                        int x0 = 634, x1 = 851, x2 = 2500, x3 = 939, x4 = 1237, x5 = 1539, x6 = 2246, index = 0;
                         if (count == 0)
                         {
                             labelDifference.Text = "1.5";
@@ -261,38 +261,37 @@ namespace Fabri_Perot_Interferometer
                         }
                         //Просчет путей минимального прохождения
                         gr1.DrawLine(p, koord[j, 0], koord[j, 1], koord[j, 2], koord[j, 3]);
-                        x7 = 4;
+                        index = 4;
                         Thread.Sleep(time);
                         // a is the amplitude factor per round trip inside the plates and q the
                         // factor for the transmitted part; e.g. after two trips a yellow channel
                         // of 255 becomes 255*0.87 = 221, then 192.
                         double a = 0.87, q = 0.75;
-                        int y, y1, y2;
-                        int y0 = koord[j, x7 + 1];
+                        int x, y1, y2;
+                        int y0 = koord[j, index + 1];
                         int c = 6;
-                        y = koord[j, x7];
-                        x7 += 2;
-                        double j1;
+                        x = koord[j, index];
+                        index += 2;
                         // The slope of the rays comes from the line from (x0, x1) to (x2, y0),
                         // where y0 is the first reflection point of the current row.
-                        j1 = (x1 - y0) * 1.0 / (x2 - x0);
-                        double j2 = Math.Atan(j1);
-                        y2 = x1 + (int)((x6 - x5) * Math.Tan(j2)) + 100;
+                        double slope = (x1 - y0) * 1.0 / (x2 - x0);
+                        double angle = Math.Atan(slope);
+                        y2 = x1 + (int)((x6 - x5) * Math.Tan(angle)) + 100;
                         // Six reflections are drawn; each consumes four entries of the row (two
                         // points), so 4 + 6*4 = 28 plus the two start points gives the 30 values
                         // per row.
                         for (int i = 0; i < c; i++)
                         {
-                            y1 = y0 + (int)((x4 - y) * Math.Tan(j2));
-                            gr1.DrawLine(p, y, y0, x4, y1);
+                            y1 = y0 + (int)((x4 - x) * Math.Tan(angle));
+                            gr1.DrawLine(p, x, y0, x4, y1);
                             Thread.Sleep(time);
                             pictureBoxFPI.Refresh();
                             p.Dispose();
                             p = new Pen(Color.FromArgb((int)(rayColor.R * q), (int)(rayColor.G * q), (int)(rayColor.B * q)), 8);
-                            gr1.DrawLine(p, x4, y1, koord[j, x7], koord[j, x7 + 1]);
-                            x7 += 2;
-                            gr1.DrawLine(p, koord[j, x7], koord[j, x7 + 1], x6, y2);
-                            x7 += 2;
+                            gr1.DrawLine(p, x4, y1, koord[j, index], koord[j, index + 1]);
+                            index += 2;
+                            gr1.DrawLine(p, koord[j, index], koord[j, index + 1], x6, y2);
+                            index += 2;
                             // No return ray is drawn after the last reflection, so the beam ends
                             // at the mirror.
                             if (i < c - 1)
@@ -300,9 +299,9 @@ namespace Fabri_Perot_Interferometer
                                 rayColor = Color.FromArgb((int)(rayColor.R * a), (int)(rayColor.G * a), (int)(rayColor.B * a));
                                 p.Dispose();
                                 p = new Pen(rayColor, 8);
-                                y0 = y1 + (int)((x4 - x3) * Math.Tan(j2));
+                                y0 = y1 + (int)((x4 - x3) * Math.Tan(angle));
                                 gr1.DrawLine(p, x4, y1, x3, y0);
-                                y = x3;
+                                x = x3;
                                 Thread.Sleep(time);
                                 pictureBoxFPI.Refresh();
                             }
@@ -314,32 +313,32 @@ namespace Fabri_Perot_Interferometer
                         if (count == 0)
                         {
                             Pen p1 = new Pen(Color.White, 8);
-                            gr1.DrawLine(p1, 939, 526, 1237, 526);
+                            gr1.DrawLine(p1, x3, 526, x4, 526);
                             gr1.DrawLine(p1, 1100, 526, 1100, 557);
                             p1.Dispose();
                             pictureBoxAlpha.Show();
-                            y = 27;
+                            x = 27;
                             y1 = 648;
                             labelMinMax.Text = "Minimum";
                             labelMinMax.Update();
                         }
                         else if (count == 1)
                         {
-                            y = 147;
+                            x = 147;
                             y1 = 613;
                             labelMinMax.Text = null;
                             labelMinMax.Update();
                         }
                         else if (count == 2)
                         {
-                            y = 419;
+                            x = 419;
                             y1 = 595;
                             labelMinMax.Text = "Maximum";
                             labelMinMax.Update();
                         }
                         // Only the horizontal extent of the marker is scaled by KoeffOfScaleH; the
                         // vertical extent stays 14 px.
-                        gr2.DrawEllipse(pInt1, y - (int)(7 * KoeffOfScaleH), y1 - 7, (int)(14 * KoeffOfScaleH), 14);
+                        gr2.DrawEllipse(pInt1, x - (int)(7 * KoeffOfScaleH), y1 - 7, (int)(14 * KoeffOfScaleH), 14);
                         // Swapping between G1 (with the marker) and G2 (without it) makes the
                         // marker blink; the label blinks too except for 1.25, which is neither
                         // maximum nor minimum.
@@ -347,7 +346,7 @@ namespace Fabri_Perot_Interferometer
                         pictureBoxGraph.Refresh();
                         if (count != 1)
                         {
-                            labelMinMax.BackColor = g;
+                            labelMinMax.BackColor = blinkColor;
                             labelMinMax.Update();
                         }
                         Thread.Sleep(time1);
@@ -363,7 +362,7 @@ namespace Fabri_Perot_Interferometer
                         pictureBoxGraph.Refresh();
                         if (count != 1)
                         {
-                            labelMinMax.BackColor = g;
+                            labelMinMax.BackColor = blinkColor;
                             labelMinMax.Update();
                         }
                         Thread.Sleep(time1);
@@ -378,12 +377,12 @@ namespace Fabri_Perot_Interferometer
                         pictureBoxGraph.Image = G1;
                         if (count != 1)
                         {
-                            labelMinMax.BackColor = g;
+                            labelMinMax.BackColor = blinkColor;
                             labelMinMax.Update();
                         }
                         // After blinking, the marker is burned into G2 in a darker colour so it
                         // stays visible on later runs.
-                        gr3.DrawEllipse(pInt2, y - (int)(7 * KoeffOfScaleH), y1 - 7, (int)(14 * KoeffOfScaleH), 14);
+                        gr3.DrawEllipse(pInt2, x - (int)(7 * KoeffOfScaleH), y1 - 7, (int)(14 * KoeffOfScaleH), 14);
                         //Освобождение графических объектов
                         gr1.Dispose();
                         gr2.Dispose();
