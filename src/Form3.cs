@@ -72,7 +72,7 @@ namespace Fabri_Perot_Interferometer
             pictureBoxText.Location = new Point(pictureBoxText.Location.X, (int)(pictureBoxText.Location.Y * KoeffOfScaleH));
             // The font size is truncated to an int before subtracting 1, e.g. 17.25 * 1.8 = 31.05
             // gives 30.
-            labelTitle.Font = new Font("Times New Roman", (float)((int)(labelTitle.Font.Size * KoeffOfScaleH) - 1), FontStyle.Bold, GraphicsUnit.Point, 204);
+            labelTitle.Font = new Font("Times New Roman", (int)(labelTitle.Font.Size * KoeffOfScaleH) - 1, FontStyle.Bold, GraphicsUnit.Point, 204);
             labelTitle.Location = new Point(Size.Width / 2 - labelTitle.Width / 2, 0);
             //Вычисление дополнительного коэффициента масштабирования
             double a = (pictureBoxText.Location.Y - 10 - pictureBoxFPI.Location.Y) * 1.0 / pictureBoxFPI.Height;
@@ -86,11 +86,8 @@ namespace Fabri_Perot_Interferometer
             pictureBoxGraph.Height = (int)(pictureBoxGraph.Height * a);
             pictureBoxRes.Width = pictureBoxGraph.Width;
             pictureBoxRes.Height = pictureBoxGraph.Height;
-            // Half of the combined width of interferometer picture and graph, so the pair can be
-            // centred on the form as one block.
-            int w = pictureBoxFPI.Width + pictureBoxGraph.Width;
-            w /= 2;
-            pictureBoxFPI.Location = new Point(Size.Width / 2 - w, pictureBoxFPI.Location.Y);
+            // The interferometer picture and the graph are centred on the form as one block.
+            pictureBoxFPI.Location = new Point(Size.Width / 2 - (pictureBoxFPI.Width + pictureBoxGraph.Width) / 2, pictureBoxFPI.Location.Y);
             pictureBoxGraph.Location = new Point(pictureBoxFPI.Location.X + pictureBoxFPI.Width, pictureBoxFPI.Location.Y);
             pictureBoxRes.Location = new Point(pictureBoxGraph.Location.X, pictureBoxGraph.Location.Y);
             pictureBoxRes.Hide();
@@ -111,7 +108,7 @@ namespace Fabri_Perot_Interferometer
             pictureBoxAlpha.Location = new Point(pictureBoxFPI.Location.X + pictureBoxFPI.Width / 2 - (int)(35 * a), (int)(pictureBoxAlpha.Location.Y * a));
             pictureBoxAlpha.Hide();
             pictureBoxUnder.Height = (int)(pictureBoxGraph.Height / 2 + 25 * KoeffOfScaleH);
-            pictureBoxUnder.Width = (int)(pictureBoxFPI.Width - 10);
+            pictureBoxUnder.Width = pictureBoxFPI.Width - 10;
             pictureBoxUnder.Location = new Point(pictureBoxFPI.Location.X, pictureBoxGraph.Location.Y + pictureBoxGraph.Height / 2);
             pictureBoxUnder.Hide();
             //Сохранение высоты и ширины картинки для последующих операций
