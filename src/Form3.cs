@@ -20,7 +20,7 @@ namespace Fabri_Perot_Interferometer
         Bitmap B, G, G1, G2;
         /// <summary>
         /// Background colour applied to the form and to the labels and text strip in Form3_Load,
-        /// and restored on labelMinMax after each blink sequence.
+        /// and restored on labelMinMax before each run and when the screen distribution is shown.
         /// </summary>
         Color MainColor = Color.FromArgb(210, 230, 250);
         //Координаты x,y точек пути минимального прохождения
