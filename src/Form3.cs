@@ -231,8 +231,8 @@ namespace Fabri_Perot_Interferometer
                         Graphics gr1 = Graphics.FromImage(pictureBoxFPI.Image);
                         Graphics gr2 = Graphics.FromImage(G1);
                         Graphics gr3 = Graphics.FromImage(G2);
-                        int time = 1;
-                        int time1 = 250;
+                        int rayTime = 1;
+                        int blinkTime = 250;
                         labelMinMax.Text = "";
                         labelMinMax.BackColor = MainColor;
                         labelMinMax.Update();
@@ -259,14 +259,14 @@ namespace Fabri_Perot_Interferometer
                         //Просчет путей минимального прохождения
                         gr1.DrawLine(p, koord[j, 0], koord[j, 1], koord[j, 2], koord[j, 3]);
                         index = 4;
-                        Thread.Sleep(time);
+                        Thread.Sleep(rayTime);
                         // a is the amplitude factor per round trip inside the plates and q the
                         // factor for the transmitted part; e.g. after two trips a yellow channel
                         // of 255 becomes 255*0.87 = 221, then 192.
                         double a = 0.87, q = 0.75;
                         int x, y1, y2;
                         int y0 = koord[j, index + 1];
-                        int c = 6;
+                        int reflections = 6;
                         x = koord[j, index];
                         index += 2;
                         // The slope of the rays comes from the line from (x0, x1) to (x2, y0),
@@ -277,11 +277,11 @@ namespace Fabri_Perot_Interferometer
                         // Six reflections are drawn; each consumes four entries of the row (two
                         // points), so 4 + 6*4 = 28 plus the two start points gives the 30 values
                         // per row.
-                        for (int i = 0; i < c; i++)
+                        for (int i = 0; i < reflections; i++)
                         {
                             y1 = y0 + (int)((x4 - x) * Math.Tan(angle));
                             gr1.DrawLine(p, x, y0, x4, y1);
-                            Thread.Sleep(time);
+                            Thread.Sleep(rayTime);
                             pictureBoxFPI.Refresh();
                             p.Dispose();
                             p = new Pen(Color.FromArgb((int)(rayColor.R * q), (int)(rayColor.G * q), (int)(rayColor.B * q)), 8);
@@ -291,7 +291,7 @@ namespace Fabri_Perot_Interferometer
                             index += 2;
                             // No return ray is drawn after the last reflection, so the beam ends
                             // at the mirror.
-                            if (i < c - 1)
+                            if (i < reflections - 1)
                             {
                                 rayColor = Color.FromArgb((int)(rayColor.R * a), (int)(rayColor.G * a), (int)(rayColor.B * a));
                                 p.Dispose();
@@ -299,7 +299,7 @@ namespace Fabri_Perot_Interferometer
                                 y0 = y1 + (int)((x4 - x3) * Math.Tan(angle));
                                 gr1.DrawLine(p, x4, y1, x3, y0);
                                 x = x3;
-                                Thread.Sleep(time);
+                                Thread.Sleep(rayTime);
                                 pictureBoxFPI.Refresh();
                             }
                         }
@@ -346,7 +346,7 @@ namespace Fabri_Perot_Interferometer
                             labelMinMax.BackColor = blinkColor;
                             labelMinMax.Update();
                         }
-                        Thread.Sleep(time1);
+                        Thread.Sleep(blinkTime);
                         pictureBoxGraph.Image = G2;
                         pictureBoxGraph.Refresh();
                         if (count != 1)
@@ -354,7 +354,7 @@ namespace Fabri_Perot_Interferometer
                             labelMinMax.BackColor = SystemColors.Window;
                             labelMinMax.Update();
                         }
-                        Thread.Sleep(time1);
+                        Thread.Sleep(blinkTime);
                         pictureBoxGraph.Image = G1;
                         pictureBoxGraph.Refresh();
                         if (count != 1)
@@ -362,7 +362,7 @@ namespace Fabri_Perot_Interferometer
                             labelMinMax.BackColor = blinkColor;
                             labelMinMax.Update();
                         }
-                        Thread.Sleep(time1);
+                        Thread.Sleep(blinkTime);
                         pictureBoxGraph.Image = G2;
                         pictureBoxGraph.Refresh();
                         if (count != 1)
@@ -370,7 +370,7 @@ namespace Fabri_Perot_Interferometer
                             labelMinMax.BackColor = SystemColors.Window;
                             labelMinMax.Update();
                         }
-                        Thread.Sleep(time1);
+                        Thread.Sleep(blinkTime);
                         pictureBoxGraph.Image = G1;
                         if (count != 1)
                         {
